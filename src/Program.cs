@@ -368,7 +368,7 @@ namespace PhosanisNightmare_LootSimulator
                     lootsim[2] = zam.ToString() + " x Zamorak brew(3) (" + (zam * zampotval).ToString("#,##0") + ")";
                 }
                 // Coins are added to the total at face value, so no price variable is used.
-                if (misc >= 990000000 && misc <= 1010000000)
+                if (misc >= 990000001 && misc <= 1010000000)
                 {
                     int coi = rndm.Next(41417, 72660);
                     coins += coi;
@@ -494,82 +494,82 @@ namespace PhosanisNightmare_LootSimulator
                 Console.WriteLine("");
                 // The right column is placed with explicit cursor positions at column 50, one row
                 // per x++. Blank rows also use x++ so that the groups stay aligned.
-                valuebuf = cosmicrune * cosmicrunevalue; // Runes, other elemental ores, brews
+                valuebuf = (long)cosmicrune * (long)cosmicrunevalue; // Runes, other elemental ores, brews
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Cosmic rune:             {0} ({1})", cosmicrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = natrune * natruneval;
+                valuebuf = (long)natrune * (long)natruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Nature rune:             {0} ({1})", natrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = deathrune * deathruneval;
+                valuebuf = (long)deathrune * (long)deathruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Death rune:              {0} ({1})", deathrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = bloodrune * bloodruneval;
+                valuebuf = (long)bloodrune * (long)bloodruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Blood rune:              {0} ({1})", bloodrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = soulrune * soulruneval;
+                valuebuf = (long)soulrune * (long)soulruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Soul rune:               {0} ({1})", soulrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = cball * cballval;
+                valuebuf = (long)cball * (long)cballval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Cannonball:              {0} ({1})", cball.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = runearrow * runearrowval;
+                valuebuf = (long)runearrow * (long)runearrowval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Rune arrow:              {0} ({1})", runearrow.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
-                valuebuf = mithrore * mithroreval;
+                valuebuf = (long)mithrore * (long)mithroreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Mithril ore:             {0} ({1})", mithrore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = coalore * coaloreval;
+                valuebuf = (long)coalore * (long)coaloreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Coal:                    {0} ({1})", coalore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = goldore * goldoreval;
+                valuebuf = (long)goldore * (long)goldoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Gold ore:                {0} ({1})", goldore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = adamore * adamoreval;
+                valuebuf = (long)adamore * (long)adamoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Adamantite ore:          {0} ({1})", adamore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = magiclogs * magiclogsval;
+                valuebuf = (long)magiclogs * (long)magiclogsval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Magic logs:              {0} ({1})", magiclogs.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = grimyca * grimycaval;
+                valuebuf = (long)grimyca * (long)grimycaval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Grimy cadantine:         {0} ({1})", grimyca.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = grimyto * grimytoval;
+                valuebuf = (long)grimyto * (long)grimytoval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Grimy torstol:           {0} ({1})", grimyto.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = snapdseed * snapdseedval;
+                valuebuf = (long)snapdseed * (long)snapdseedval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Snapdragon seed:         {0} ({1})", snapdseed.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = uncutemerald * uncutemeraldval;
+                valuebuf = (long)uncutemerald * (long)uncutemeraldval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Uncut emerald:           {0} ({1})", uncutemerald.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = uncutruby * uncutrubyval;
+                valuebuf = (long)uncutruby * (long)uncutrubyval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Uncut ruby:              {0} ({1})", uncutruby.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = runiteore * runiteoreval;
+                valuebuf = (long)runiteore * (long)runiteoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Runite ore:              {0} ({1})", runiteore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
-                valuebuf = bass * bassval;
+                valuebuf = (long)bass * (long)bassval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Bass:                    {0} ({1})", bass.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = shark * sharkval;
+                valuebuf = (long)shark * (long)sharkval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Shark:                   {0} ({1})", shark.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = prayerpot * prayerpotval;
+                valuebuf = (long)prayerpot * (long)prayerpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Prayer potion(3):        {0} ({1})", prayerpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = sanfpot * sanfpotval;
+                valuebuf = (long)sanfpot * (long)sanfpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Sanfew serum(3):         {0} ({1})", sanfpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = sardpot * sardpotval;
+                valuebuf = (long)sardpot * (long)sardpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Saradomin brew(3):       {0} ({1})", sardpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = zampot * zampotval;
+                valuebuf = (long)zampot * (long)zampotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Zamorak brew(3):         {0} ({1})", zampot.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
@@ -583,8 +583,8 @@ namespace PhosanisNightmare_LootSimulator
                 Console.WriteLine("Slepey tablet:           {0}", tablet);
                 Console.WriteLine("Parasitic egg:           {0}", pegg);
                 Console.WriteLine("Little nightmare:        {0}", lilnm);
-                // doj * dojvalue is computed in int and then widened to long.
-                valuebuf = doj * dojvalue;
+                // doj and dojvalue are widened to long before they are multiplied.
+                valuebuf = (long)doj * (long)dojvalue;
                 Console.WriteLine("Jar of dreams:           {0} ({1})", doj.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 // The slots are reset after drawing so a table that drops nothing on the next kill
                 // shows no stale line.
