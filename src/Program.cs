@@ -473,103 +473,103 @@ namespace PhosanisNightmare_LootSimulator
                 total = totalsum.ToString("#,##0");
                 Console.WriteLine("Total Loot:              {0}", total);
                 Console.WriteLine("-------------------------------------------------");
-                // The casts to long keep large counts of high-value items from overflowing int.
-                valuebuf = (long)nmstaff * (long)nmstaffval; // Weapons
+                // The cast to long keeps large counts of high-value items from overflowing int.
+                valuebuf = (long)nmstaff * nmstaffval; // Weapons
                 Console.WriteLine("Nightmare staff:         {0} ({1})", nmstaff.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)inqghelm * (long)inqghelmval;
+                valuebuf = (long)inqghelm * inqghelmval;
                 Console.WriteLine("Inquisitor's great helm: {0} ({1})", inqghelm.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)inqhauberk * (long)inqhauberkval;
+                valuebuf = (long)inqhauberk * inqhauberkval;
                 Console.WriteLine("Inquisitor's hauberk:    {0} ({1})", inqhauberk.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)inqplateskirt * (long)inqplateskirtval;
+                valuebuf = (long)inqplateskirt * inqplateskirtval;
                 Console.WriteLine("Inquisitor's plateskirt: {0} ({1})", inqplateskirt.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)inqmace * (long)inqmaceval;
+                valuebuf = (long)inqmace * inqmaceval;
                 Console.WriteLine("Inquisitor's mace:       {0} ({1})", inqmace.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.WriteLine("");
-                valuebuf = (long)eldritchorb * (long)eldritchorbval; // Orbs
+                valuebuf = (long)eldritchorb * eldritchorbval; // Orbs
                 Console.WriteLine("Eldritch orb:            {0} ({1})", eldritchorb.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)harmonisorb * (long)harmonisorbval;
+                valuebuf = (long)harmonisorb * harmonisorbval;
                 Console.WriteLine("Harmonised orb:          {0} ({1})", harmonisorb.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)volatileorb * (long)volatileorbval;
+                valuebuf = (long)volatileorb * volatileorbval;
                 Console.WriteLine("Volatile orb:            {0} ({1})", volatileorb.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.WriteLine("");
                 // The right column is placed with explicit cursor positions at column 50, one row
                 // per x++. Blank rows also use x++ so that the groups stay aligned.
-                valuebuf = (long)cosmicrune * (long)cosmicrunevalue; // Runes, other elemental ores, brews
+                valuebuf = (long)cosmicrune * cosmicrunevalue; // Runes, other elemental ores, brews
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Cosmic rune:             {0} ({1})", cosmicrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)natrune * (long)natruneval;
+                valuebuf = (long)natrune * natruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Nature rune:             {0} ({1})", natrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)deathrune * (long)deathruneval;
+                valuebuf = (long)deathrune * deathruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Death rune:              {0} ({1})", deathrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)bloodrune * (long)bloodruneval;
+                valuebuf = (long)bloodrune * bloodruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Blood rune:              {0} ({1})", bloodrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)soulrune * (long)soulruneval;
+                valuebuf = (long)soulrune * soulruneval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Soul rune:               {0} ({1})", soulrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)cball * (long)cballval;
+                valuebuf = (long)cball * cballval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Cannonball:              {0} ({1})", cball.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)runearrow * (long)runearrowval;
+                valuebuf = (long)runearrow * runearrowval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Rune arrow:              {0} ({1})", runearrow.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
-                valuebuf = (long)mithrore * (long)mithroreval;
+                valuebuf = (long)mithrore * mithroreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Mithril ore:             {0} ({1})", mithrore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)coalore * (long)coaloreval;
+                valuebuf = (long)coalore * coaloreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Coal:                    {0} ({1})", coalore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)goldore * (long)goldoreval;
+                valuebuf = (long)goldore * goldoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Gold ore:                {0} ({1})", goldore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)adamore * (long)adamoreval;
+                valuebuf = (long)adamore * adamoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Adamantite ore:          {0} ({1})", adamore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)magiclogs * (long)magiclogsval;
+                valuebuf = (long)magiclogs * magiclogsval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Magic logs:              {0} ({1})", magiclogs.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)grimyca * (long)grimycaval;
+                valuebuf = (long)grimyca * grimycaval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Grimy cadantine:         {0} ({1})", grimyca.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)grimyto * (long)grimytoval;
+                valuebuf = (long)grimyto * grimytoval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Grimy torstol:           {0} ({1})", grimyto.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)snapdseed * (long)snapdseedval;
+                valuebuf = (long)snapdseed * snapdseedval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Snapdragon seed:         {0} ({1})", snapdseed.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)uncutemerald * (long)uncutemeraldval;
+                valuebuf = (long)uncutemerald * uncutemeraldval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Uncut emerald:           {0} ({1})", uncutemerald.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)uncutruby * (long)uncutrubyval;
+                valuebuf = (long)uncutruby * uncutrubyval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Uncut ruby:              {0} ({1})", uncutruby.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)runiteore * (long)runiteoreval;
+                valuebuf = (long)runiteore * runiteoreval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Runite ore:              {0} ({1})", runiteore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("");
-                valuebuf = (long)bass * (long)bassval;
+                valuebuf = (long)bass * bassval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Bass:                    {0} ({1})", bass.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)shark * (long)sharkval;
+                valuebuf = (long)shark * sharkval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Shark:                   {0} ({1})", shark.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)prayerpot * (long)prayerpotval;
+                valuebuf = (long)prayerpot * prayerpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Prayer potion(3):        {0} ({1})", prayerpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)sanfpot * (long)sanfpotval;
+                valuebuf = (long)sanfpot * sanfpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Sanfew serum(3):         {0} ({1})", sanfpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)sardpot * (long)sardpotval;
+                valuebuf = (long)sardpot * sardpotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Saradomin brew(3):       {0} ({1})", sardpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                valuebuf = (long)zampot * (long)zampotval;
+                valuebuf = (long)zampot * zampotval;
                 Console.SetCursorPosition(50, x++);
                 Console.WriteLine("Zamorak brew(3):         {0} ({1})", zampot.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.SetCursorPosition(50, x++);
@@ -583,8 +583,8 @@ namespace PhosanisNightmare_LootSimulator
                 Console.WriteLine("Slepey tablet:           {0}", tablet);
                 Console.WriteLine("Parasitic egg:           {0}", pegg);
                 Console.WriteLine("Little nightmare:        {0}", lilnm);
-                // doj and dojvalue are widened to long before they are multiplied.
-                valuebuf = (long)doj * (long)dojvalue;
+                // doj is widened to long before it is multiplied.
+                valuebuf = (long)doj * dojvalue;
                 Console.WriteLine("Jar of dreams:           {0} ({1})", doj.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 // The slots are reset after drawing so a table that drops nothing on the next kill
                 // shows no stale line.
