@@ -435,8 +435,7 @@ namespace PhosanisNightmare_LootSimulator
                 Console.Clear();
                 // x is the row for the right-hand column. It starts at 0 because that column is
                 // drawn from the top of the screen, next to the header.
-                int x;
-                x = 0;
+                int x = 0;
                 Console.WriteLine("Phosani's Nightmare Loot Simulator v{0}\nby jdoe btw / jdoe hehe", vers);
                 Console.WriteLine("Reddit: u/jdoe_sample");
                 Console.WriteLine("Item Prices are from 03.03.2022");
@@ -469,9 +468,7 @@ namespace PhosanisNightmare_LootSimulator
                     Console.WriteLine("");
                 }
                 Console.WriteLine("-------------------------------------------------");
-                string total;
-                total = totalsum.ToString("#,##0");
-                Console.WriteLine("Total Loot:              {0}", total);
+                Console.WriteLine("Total Loot:              {0}", totalsum.ToString("#,##0"));
                 Console.WriteLine("-------------------------------------------------");
                 // The cast to long keeps large counts of high-value items from overflowing int.
                 valuebuf = (long)nmstaff * nmstaffval; // Weapons
