@@ -22,9 +22,9 @@ namespace PhosanisNightmare_LootSimulator
             Console.WriteLine("Reddit: u/jdoe_sample");
             Console.WriteLine("Item Prices are from 03.03.2022");
             Console.WriteLine("[PRESS ANY KEY TO START KILLING]");
-            // i is the kill count. It goes up once per loop pass, after that kill's rolls, so the
+            // kc is the kill count. It goes up once per loop pass, after that kill's rolls, so the
             // first key press shows kill 1.
-            int i = 0;
+            int kc = 0;
             // Stays 0 until every tracked rare has dropped at least once. It is then set once and
             // never changed.
             int finishkc = 0;
@@ -292,10 +292,10 @@ namespace PhosanisNightmare_LootSimulator
                 }
                 if (misc >= 520000001 && misc <= 560000000)
                 {
-                    int gco = rndm.Next(13, 27);
-                    grimyto += gco;
-                    totalsum += (gco * grimytoval);
-                    lootsim[2] = gco.ToString() + " x Grimy torstol (" + (gco * grimytoval).ToString("#,##0") + ")";
+                    int gto = rndm.Next(13, 27);
+                    grimyto += gto;
+                    totalsum += (gto * grimytoval);
+                    lootsim[2] = gto.ToString() + " x Grimy torstol (" + (gto * grimytoval).ToString("#,##0") + ")";
                 }
                 if (misc >= 560000001 && misc <= 590000000)
                 {
@@ -320,10 +320,10 @@ namespace PhosanisNightmare_LootSimulator
                 }
                 if (misc >= 650000001 && misc <= 670000000)
                 {
-                    int ur = rndm.Next(11, 27);
-                    runiteore += ur;
-                    totalsum += (ur * runiteoreval);
-                    lootsim[2] = ur.ToString() + " x Runite ore (" + (ur * runiteoreval).ToString("#,##0") + ")";
+                    int ru = rndm.Next(11, 27);
+                    runiteore += ru;
+                    totalsum += (ru * runiteoreval);
+                    lootsim[2] = ru.ToString() + " x Runite ore (" + (ru * runiteoreval).ToString("#,##0") + ")";
                 }
                 if (misc >= 670000001 && misc <= 730000000)
                 {
@@ -422,26 +422,26 @@ namespace PhosanisNightmare_LootSimulator
                     // the misc item is still counted and added to the total.
                     lootsim[2] = "Jar of drams (" + dojvalue.ToString("#,##0") + ")";
                 }
-                i++;
+                kc++;
                 // The finishkc == 0 check keeps the first completing kill count. Clue scrolls are
                 // not part of the completion set.
                 if (lilnm > 0 && inqmace > 0 && inqghelm > 0 && inqhauberk > 0 && inqplateskirt > 0 && nmstaff > 0 && volatileorb > 0 && harmonisorb > 0 && eldritchorb > 0 && doj > 0 && tablet > 0 && pegg > 0 && finishkc == 0)
                 {
-                    finishkc = i;
+                    finishkc = kc;
                 }
                 // The rolls for the next kill happen before this wait, so each key press reveals
                 // results that were already rolled.
                 Console.ReadKey();
                 Console.Clear();
-                // x is the row for the right-hand column. It starts at 0 because that column is
+                // row is the right-hand column's next row. It starts at 0 because that column is
                 // drawn from the top of the screen, next to the header.
-                int x = 0;
+                int row = 0;
                 Console.WriteLine("Phosani's Nightmare Loot Simulator v{0}\nby jdoe btw / jdoe hehe", vers);
                 Console.WriteLine("Reddit: u/jdoe_sample");
                 Console.WriteLine("Item Prices are from 03.03.2022");
                 Console.WriteLine("[PRESS ANY KEY TO KEEP KILLING]");
                 Console.WriteLine("-------------------------------------------------");
-                Console.WriteLine("KC:                      {0}", i);
+                Console.WriteLine("KC:                      {0}", kc);
                 Console.Write("FINISHED ON KC:    ");
                 if (finishkc == 0)
                 {
@@ -490,88 +490,88 @@ namespace PhosanisNightmare_LootSimulator
                 Console.WriteLine("Volatile orb:            {0} ({1})", volatileorb.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 Console.WriteLine("");
                 // The right column is placed with explicit cursor positions at column 50, one row
-                // per x++. Blank rows also use x++ so that the groups stay aligned.
+                // per row++. Blank rows also use row++ so that the groups stay aligned.
                 valuebuf = (long)cosmicrune * cosmicrunevalue; // Runes, other elemental ores, brews
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Cosmic rune:             {0} ({1})", cosmicrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)natrune * natruneval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Nature rune:             {0} ({1})", natrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)deathrune * deathruneval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Death rune:              {0} ({1})", deathrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)bloodrune * bloodruneval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Blood rune:              {0} ({1})", bloodrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)soulrune * soulruneval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Soul rune:               {0} ({1})", soulrune.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)cball * cballval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("");
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Cannonball:              {0} ({1})", cball.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)runearrow * runearrowval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Rune arrow:              {0} ({1})", runearrow.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("");
                 valuebuf = (long)mithrore * mithroreval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Mithril ore:             {0} ({1})", mithrore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)coalore * coaloreval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Coal:                    {0} ({1})", coalore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)goldore * goldoreval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Gold ore:                {0} ({1})", goldore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)adamore * adamoreval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Adamantite ore:          {0} ({1})", adamore.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)magiclogs * magiclogsval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Magic logs:              {0} ({1})", magiclogs.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)grimyca * grimycaval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Grimy cadantine:         {0} ({1})", grimyca.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)grimyto * grimytoval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Grimy torstol:           {0} ({1})", grimyto.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)snapdseed * snapdseedval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Snapdragon seed:         {0} ({1})", snapdseed.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)uncutemerald * uncutemeraldval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Uncut emerald:           {0} ({1})", uncutemerald.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)uncutruby * uncutrubyval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Uncut ruby:              {0} ({1})", uncutruby.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)runiteore * runiteoreval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Runite ore:              {0} ({1})", runiteore.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("");
                 valuebuf = (long)bass * bassval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Bass:                    {0} ({1})", bass.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)shark * sharkval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Shark:                   {0} ({1})", shark.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)prayerpot * prayerpotval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Prayer potion(3):        {0} ({1})", prayerpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)sanfpot * sanfpotval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Sanfew serum(3):         {0} ({1})", sanfpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)sardpot * sardpotval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Saradomin brew(3):       {0} ({1})", sardpot.ToString("#,##0"), valuebuf.ToString("#,##0"));
                 valuebuf = (long)zampot * zampotval;
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Zamorak brew(3):         {0} ({1})", zampot.ToString("#,##0"), valuebuf.ToString("#,##0"));
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("");
-                Console.SetCursorPosition(50, x++);
+                Console.SetCursorPosition(50, row++);
                 Console.WriteLine("Coins:                   {0}", coins.ToString("#,##0"));
                 // Row 27 is fixed so the rare counts always sit at the bottom of the 32-row
                 // window, under the left column.
